@@ -1,3 +1,4 @@
+using GanttPrototype.ViewModels;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -8,12 +9,10 @@ namespace GanttPrototype
     /// </summary>
     public partial class MainWindow : Window
     {
-        /// <summary>
-        /// Nothing here sets a DataContext, so the gantt gets no data from this code.
-        /// </summary>
         public MainWindow()
         {
             InitializeComponent();
+            DataContext = new MainWindowViewModel();
         }
     }
 }
